@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Windows.Controls;
 using Infragistics.Controls.Layouts;
@@ -17,7 +18,7 @@ namespace TileMgrSample
             // size of the XamTileManager. 
             foreach (XamTile tile in tileMgr.Items)
             {
-                tile.Width = tileMgr.ActualWidth / 3 - 10;
+                tile.Width = Math.Max(0, tileMgr.ActualWidth / 3 - 10);
                 tile.Height = tileMgr.ActualHeight / 2;
             }
         }
